@@ -1,0 +1,18 @@
+using System.Runtime.InteropServices.ComTypes;
+using NorveVia.Draveza.BL.EMCBridge.Eka.Contracts;
+using NorveVia.Platform.NativeInterop.Eka;
+using NorveVia.Platform.NativeInterop.Eka.Bl;
+using NorveVia.UI.Core.Eka;
+
+namespace NorveVia.Draveza.BL.Contracts.HybridLicensing.Handlers;
+
+/// <summary>
+/// Handler for confirming activation of a reserved code; it also exposes the native unknown
+/// interface, so implementations must satisfy both contracts.
+/// </summary>
+public interface IHybridActivationConfirmReserveCodeActivationHandler : IHybridActivationHandler, IUnknownInterface
+{
+	CheckInfo GetLicenseInfo();
+
+	bool Confirm();
+}

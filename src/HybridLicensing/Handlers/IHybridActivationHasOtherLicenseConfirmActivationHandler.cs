@@ -1,0 +1,18 @@
+using System.Runtime.InteropServices.ComTypes;
+using NorveVia.Draveza.BL.EMCBridge.Eka.Contracts;
+using NorveVia.Platform.NativeInterop.Eka;
+using NorveVia.Platform.NativeInterop.Eka.Bl;
+using NorveVia.UI.Core.Eka;
+
+namespace NorveVia.Draveza.BL.Contracts.HybridLicensing.Handlers;
+
+/// <summary>
+/// Handler for confirming activation when another license is present; it shares the same shape as
+/// the reserved-code confirmation handler.
+/// </summary>
+public interface IHybridActivationHasOtherLicenseConfirmActivationHandler : IHybridActivationHandler, IUnknownInterface
+{
+	CheckInfo GetLicenseInfo();
+
+	bool Confirm();
+}

@@ -1,0 +1,18 @@
+using System.Runtime.InteropServices.ComTypes;
+using NorveVia.Draveza.BL.EMCBridge.Eka.Contracts;
+using NorveVia.Platform.NativeInterop.Eka;
+using NorveVia.Platform.NativeInterop.Eka.Bl;
+using NorveVia.UI.Core.Eka;
+
+namespace NorveVia.Draveza.BL.Contracts.HybridLicensing.Handlers;
+
+/// <summary>
+/// Handler invoked after the license type becomes a subscription, offering either activating or
+/// removing the reserved code.
+/// </summary>
+public interface IHybridActivationLicenseTypeChangedToSubscriptionHandler : IHybridActivationHandler, IUnknownInterface
+{
+	bool ActivateReservedCode();
+
+	bool RemoveReservedCode();
+}
