@@ -10,10 +10,11 @@ namespace NorveVia.Draveza.BL.Contracts.Account.Attributes
         /// <summary>
         /// Sharing stays off unless the attribute states otherwise.
         /// </summary>
-        public LicenseSharingInfoAttribute(LicenseStateSeverity severity, LicenseSharingStatusLocGroup status, bool canShareLicense = false)
+        public LicenseSharingInfoAttribute(LicenseStateSeverity severity, LicenseSharingStatusLocGroup status, bool isStatusIncompleteSync, bool canShareLicense = false)
         {
             Severity = severity;
             StatusLocGroup = status;
+            IsStatusIncompleteSync = isStatusIncompleteSync;
             CanShareLicense = canShareLicense;
         }
 
@@ -36,6 +37,8 @@ namespace NorveVia.Draveza.BL.Contracts.Account.Attributes
         /// Indicates whether user can share his license within same account.
         /// </summary>
         public bool CanShareLicense { get; set; }
+
+        public bool IsStatusIncompleteSync { get; }
 
         /// <summary>
         /// Output includes CanShareLicense by name, since a bare bool would be ambiguous in logs.

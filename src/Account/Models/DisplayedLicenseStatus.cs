@@ -1,5 +1,4 @@
 using NorveVia.Platform.NativeInterop.Core.NetCoreCompatibility;
-using NorveVia.UI.Core.Loc;
 using System.Diagnostics.CodeAnalysis;
 
 namespace NorveVia.Draveza.BL.Contracts.Account.Models

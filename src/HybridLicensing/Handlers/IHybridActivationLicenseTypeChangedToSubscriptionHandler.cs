@@ -1,8 +1,7 @@
 using System.Runtime.InteropServices.ComTypes;
-using NorveVia.Draveza.BL.EMCBridge.Eka.Contracts;
+using NorveVia.UI.Framework.Eka.NativeServices;
 using NorveVia.Platform.NativeInterop.Eka;
 using NorveVia.Platform.NativeInterop.Eka.Bl;
-using NorveVia.UI.Core.Eka;
 
 namespace NorveVia.Draveza.BL.Contracts.HybridLicensing.Handlers;
 
