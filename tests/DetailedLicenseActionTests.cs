@@ -36,8 +36,7 @@ namespace NorveVia.Draveza.BL.Contracts.Tests
         [Fact]
         public void NamedActionsCarryTheirOwnType()
         {
-            var named = typeof(DetailedLicenseAction).GetProperties(BindingFlags.Public | BindingFlags.Static)
-                .Where(p => p.Name != nameof(DetailedLicenseAction.RenewFreeLicense));
+            var named = typeof(DetailedLicenseAction).GetProperties(BindingFlags.Public | BindingFlags.Static);
 
             Assert.All(named, p => Assert.Equal(p.Name, ((DetailedLicenseAction)p.GetValue(null)).Type.ToString()));
         }
@@ -45,9 +44,11 @@ namespace NorveVia.Draveza.BL.Contracts.Tests
         [Fact]
         public void TypeMissingFromTheMapThrowsNamingTheKnownTypes()
         {
-            var error = Assert.Throws<InvalidEnumArgumentException>(() => DetailedLicenseAction.RenewFreeLicense);
+            var attribute = new DetailedLicenseActionAttribute((DetailedLicenseActionType)99);
 
-            Assert.Contains("Unknown detailed license action type: RenewFreeLicense", error.Message);
+            var error = Assert.Throws<InvalidEnumArgumentException>(() => DetailedLicenseAction.CreateAction(attribute));
+
+            Assert.Contains("Unknown detailed license action type: 99", error.Message);
             Assert.Contains("Known types: AddCodeToMyK, ShowProviderSite", error.Message);
         }
     }

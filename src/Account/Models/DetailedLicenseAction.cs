@@ -25,6 +25,7 @@ namespace NorveVia.Draveza.BL.Contracts.Account.Models
                 [DetailedLicenseActionType.AddCodeToMyK] = DetailedLicenseActionCategory.None,
                 [DetailedLicenseActionType.ShowProviderSite] = DetailedLicenseActionCategory.None,
                 [DetailedLicenseActionType.ActivateFreeCode] = DetailedLicenseActionCategory.None,
+                [DetailedLicenseActionType.RenewFreeLicense] = DetailedLicenseActionCategory.None,
                 [DetailedLicenseActionType.ReplaceActivationCode] = DetailedLicenseActionCategory.None,
                 [DetailedLicenseActionType.Reactivate] = DetailedLicenseActionCategory.None,
                 [DetailedLicenseActionType.ShowMyDaldario] = DetailedLicenseActionCategory.None,
