@@ -74,7 +74,7 @@ namespace NorveVia.Draveza.BL.Contracts
             Guard.ArgumentIsNotNull(root, null, nameof(root));
             Guard.ArgumentIsNotNull(output, null, nameof(output));
 
-            output.WriteLine("digraph {0} {{", (object)name);
+            output.WriteLine("digraph {0} {{", name);
             output.WriteLine($"label = \"{name}\";");
             output.WriteLine($"labelloc = t;");
             output.WriteLine($"fontsize = 30;");
