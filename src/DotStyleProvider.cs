@@ -20,19 +20,19 @@ namespace NorveVia.Draveza.BL.Contracts
         private sealed class Scope : IDisposable
         {
             private readonly DotStyle _newStyle = default;
-            private readonly DotStyle _previuosStyle = default;
+            private readonly DotStyle _previousStyle = default;
 
-            public Scope(DotStyle newStyle, DotStyle previuosStyle)
+            public Scope(DotStyle newStyle, DotStyle previousStyle)
             {
                 CurrentStyle = _newStyle = newStyle;
-                _previuosStyle = previuosStyle;
+                _previousStyle = previousStyle;
             }
 
             public void Dispose()
             {
                 // Restores the previous style only if no later scope has replaced this one.
                 if (CurrentStyle == _newStyle)
-                    CurrentStyle = _previuosStyle;
+                    CurrentStyle = _previousStyle;
             }
         }
     }

@@ -14,7 +14,7 @@ namespace NorveVia.Draveza.BL.Contracts.HybridLicensing.Services
         /// <summary>
         /// needToInstall true selects the product and false clears it.
         /// </summary>
-        bool SelectProductToInstall(ProductToInstall productToInstll, bool needToInstall);
+        bool SelectProductToInstall(ProductToInstall productToInstall, bool needToInstall);
         /// <summary>
         /// Installs only the products currently selected.
         /// </summary>
