@@ -4,7 +4,7 @@ using NorveVia.Draveza.BL.Contracts.Account.Models;
 
 namespace NorveVia.Draveza.BL.Contracts.Account.Attributes
 {
-    [global::System.AttributeUsage(global::System.AttributeTargets.Field, AllowMultiple = true)]
+    [AttributeUsage(AttributeTargets.Field, AllowMultiple = true)]
     public class StatusLocOptionsAttribute : Attribute
     {
         /// <summary>

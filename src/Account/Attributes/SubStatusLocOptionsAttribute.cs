@@ -3,7 +3,7 @@ namespace NorveVia.Draveza.BL.Contracts.Account.Attributes
     /// <summary>
     /// Only one per field, though the base class allows several.
     /// </summary>
-    [global::System.AttributeUsage(global::System.AttributeTargets.Field, AllowMultiple = false)]
+    [AttributeUsage(AttributeTargets.Field, AllowMultiple = false)]
     public sealed class SubStatusLocOptionsAttribute : StatusLocOptionsAttribute
     {
         /// <summary>
